@@ -594,11 +594,26 @@ namespace VimApi_90 {
     public partial class HostIpmiInfo : DynamicData {
     }
     
+    // No file names the values of this type, and XmlSerializer takes no enum without them: its text travels as it is.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    public enum HostLockdownMode {
+    public partial struct HostLockdownMode {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -1420,11 +1435,26 @@ namespace VimApi_90 {
     public partial class VirtualMachineSriovInfo : DynamicData {
     }
     
+    // No file names the values of this type, and XmlSerializer takes no enum without them: its text travels as it is.
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]
-    public enum VirtualMachineToolsStatus {
+    public partial struct VirtualMachineToolsStatus {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
     }
     
     /// <remarks/>
