@@ -1,0 +1,80 @@
+namespace VimApi_90 {
+    using System;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Xml.Serialization;
+    using Xunit;
+    
+    
+    public class DataTests {
+        
+        [Fact]
+        public void EveryDataClassIsWrittenAndReadBackWithItsValues() {
+            Type[] types = typeof(DynamicData).Assembly.GetTypes().Where(t => typeof(DynamicData).IsAssignableFrom(t)).ToArray();
+            XmlSerializer serializer = new XmlSerializer(typeof(DynamicData), null, types, new XmlRootAttribute("obj") { Namespace = "urn:vim25" }, "urn:vim25");
+            foreach (Type type in types) {
+                object value = Filled(type);
+                string written = Write(serializer, value);
+                object back = serializer.Deserialize(new StringReader(written));
+                Assert.IsType(type, back);
+                Assert.Equal(written, Write(serializer, back));
+            }
+        }
+        
+        [Fact]
+        public void DerivedPoliciesAreWrittenAndReadInTheirBaseTypedFields() {
+            XmlSerializer serializer = new XmlSerializer(typeof(ClusterDasConfigInfo));
+            Func<ClusterDasAdmissionControlPolicy, ClusterDasAdmissionControlPolicy> roundTrip = policy => ((ClusterDasConfigInfo)serializer.Deserialize(
+                new StringReader(Write(serializer, new ClusterDasConfigInfo { admissionControlPolicy = policy })))).admissionControlPolicy;
+            Assert.IsType<ClusterFailoverHostAdmissionControlPolicy>(roundTrip(new ClusterFailoverHostAdmissionControlPolicy()));
+            ClusterFailoverResourcesAdmissionControlPolicy resources = Assert.IsType<ClusterFailoverResourcesAdmissionControlPolicy>(
+                roundTrip(new ClusterFailoverResourcesAdmissionControlPolicy { cpuFailoverResourcesPercent = 25 }));
+            Assert.Equal(25, resources.cpuFailoverResourcesPercent);
+            ClusterFailoverLevelAdmissionControlPolicy level = Assert.IsType<ClusterFailoverLevelAdmissionControlPolicy>(
+                roundTrip(new ClusterFailoverLevelAdmissionControlPolicy { failoverLevel = 2, slotPolicy = new ClusterFixedSizeSlotPolicy { cpu = 500, memory = 1024 } }));
+            Assert.Equal(2, level.failoverLevel);
+            ClusterFixedSizeSlotPolicy slots = Assert.IsType<ClusterFixedSizeSlotPolicy>(level.slotPolicy);
+            Assert.Equal(500, slots.cpu);
+            Assert.Equal(1024, slots.memory);
+        }
+        
+        private static string Write(XmlSerializer serializer, object value) {
+            StringWriter writer = new StringWriter();
+            serializer.Serialize(writer, value);
+            return writer.ToString();
+        }
+        
+        /// <summary>An instance with a value in every property that XmlSerializer writes: one element in each array.</summary>
+        private static object Filled(Type type) {
+            object value = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in type.GetProperties()) {
+                Type propertyType = property.PropertyType;
+                Type element = propertyType.IsArray ? propertyType.GetElementType() : propertyType;
+                object sample = element.IsEnum ? null
+                    : element == typeof(string) ? property.Name
+                    : element == typeof(DateTime) ? new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc)
+                    : element == typeof(bool) ? (object)!property.Name.EndsWith("Specified")
+                    : element.IsPrimitive ? Convert.ChangeType(7, element)
+                    : Activator.CreateInstance(element);
+                if (sample == null) {
+                    continue;
+                }
+                if (propertyType.IsArray && propertyType != typeof(byte[])) {
+                    Array array = Array.CreateInstance(element, 1);
+                    array.SetValue(sample, 0);
+                    sample = array;
+                }
+                else if (propertyType == typeof(byte[])) {
+                    sample = new byte[] { 7, 0, 255 };
+                }
+                property.SetValue(value, sample);
+                PropertyInfo specified = type.GetProperty(property.Name + "Specified");
+                if (specified != null) {
+                    specified.SetValue(value, true);
+                }
+            }
+            return value;
+        }
+    }
+}
