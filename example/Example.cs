@@ -2,6 +2,7 @@
 namespace VimApi_90 {
     using System;
     using System.ServiceModel;
+    using System.Threading.Tasks;
     using System.Xml;
     using System.Xml.Serialization;
     
@@ -10,7 +11,7 @@ namespace VimApi_90 {
         
         private static readonly XmlSerializer SpecSerializer = new XmlSerializer(typeof(VirtualMachineConfigSpec), new XmlRootAttribute("spec") { Namespace = "urn:vim25" });
         
-        public static void Main(string[] args) {
+        public static async Task Main(string[] args) {
             VimPortTypeClient client = new VimPortTypeClient(new BasicHttpBinding(), new EndpointAddress(args[0]));
             VirtualMachineConfigSpec spec = new VirtualMachineConfigSpec();
             spec.name = "web-01";
@@ -26,7 +27,7 @@ namespace VimApi_90 {
             
             CreateVM_TaskRequest create = new CreateVM_TaskRequest();
             create.Any = new XmlElement[] { ToElement(spec) };
-            Print("CreateVM_TaskAsync", client.CreateVM_TaskAsync(create).Result.Any);
+            Print("CreateVM_TaskAsync", (await client.CreateVM_TaskAsync(create)).Any);
             
             try {
                 client.ReconfigVM_Task(new ReconfigVM_TaskRequest());
