@@ -49,24 +49,23 @@ namespace VimApi_90 {
         private static object Filled(Type type) {
             object value = Activator.CreateInstance(type);
             foreach (PropertyInfo property in type.GetProperties()) {
-                Type propertyType = property.PropertyType;
-                Type element = propertyType.IsArray ? propertyType.GetElementType() : propertyType;
-                object sample = element.IsEnum ? null
-                    : element == typeof(string) ? property.Name
-                    : element == typeof(DateTime) ? new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc)
-                    : element == typeof(bool) ? (object)!property.Name.EndsWith("Specified")
-                    : element.IsPrimitive ? Convert.ChangeType(7, element)
-                    : Activator.CreateInstance(element);
-                if (sample == null) {
+                if (property.IsDefined(typeof(XmlIgnoreAttribute))) {
                     continue;
                 }
-                if (propertyType.IsArray && propertyType != typeof(byte[])) {
+                Type propertyType = property.PropertyType;
+                Type element = propertyType.IsArray ? propertyType.GetElementType() : propertyType;
+                object sample = element == typeof(string) ? property.Name
+                    : element == typeof(DateTime) ? new DateTime(2026, 1, 2, 3, 4, 5, DateTimeKind.Utc)
+                    : element == typeof(bool) ? true
+                    : element.IsPrimitive ? Convert.ChangeType(7, element)
+                    : Activator.CreateInstance(element);
+                if (propertyType == typeof(byte[])) {
+                    sample = new byte[] { 7, 0, 255 };
+                }
+                else if (propertyType.IsArray) {
                     Array array = Array.CreateInstance(element, 1);
                     array.SetValue(sample, 0);
                     sample = array;
-                }
-                else if (propertyType == typeof(byte[])) {
-                    sample = new byte[] { 7, 0, 255 };
                 }
                 property.SetValue(value, sample);
                 PropertyInfo specified = type.GetProperty(property.Name + "Specified");
