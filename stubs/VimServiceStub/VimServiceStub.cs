@@ -49,9 +49,8 @@ namespace VimApi_90 {
             try {
                 request.Load(context.Request.InputStream);
                 XmlElement envelope = request.DocumentElement;
-                if (envelope.LocalName == "Envelope" && envelope.NamespaceURI == SoapNamespace && envelope["Body", SoapNamespace] != null) {
-                    operation = envelope["Body", SoapNamespace].SelectSingleNode("*") as XmlElement;
-                }
+                XmlElement soapBody = envelope.LocalName == "Envelope" && envelope.NamespaceURI == SoapNamespace ? envelope["Body", SoapNamespace] : null;
+                operation = soapBody == null ? null : soapBody.SelectSingleNode("*") as XmlElement;
             }
             catch (XmlException) {
             }
