@@ -7,6 +7,8 @@ using System.ComponentModel;
 
 namespace VimApi_90 {
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DpuStatusInfo))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(HostStorageElementInfo))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:vim25")]

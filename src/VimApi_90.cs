@@ -1058,6 +1058,9 @@ namespace VimApi_90 {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecPvlanSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecTrunkVlanSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecVlanIdSpec))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1159,6 +1162,9 @@ namespace VimApi_90 {
     }
     
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecPnicConnecteeSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecVmConnecteeSpec))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DVSFilterSpecVmknicConnecteeSpec))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,5 +1,6 @@
 namespace VimApi_90 {
     /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ClusterConfigSpecEx))]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.33440")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -23,7 +23,7 @@ namespace VimApi_90 {
         }
         
         [Fact]
-        public void DerivedPoliciesAreWrittenAndReadInTheirBaseTypedFields() {
+        public void DerivedTypesAreWrittenAndReadWhereTheirBaseTypeStands() {
             XmlSerializer serializer = new XmlSerializer(typeof(ClusterDasConfigInfo));
             Func<ClusterDasAdmissionControlPolicy, ClusterDasAdmissionControlPolicy> roundTrip = policy => ((ClusterDasConfigInfo)serializer.Deserialize(
                 new StringReader(Write(serializer, new ClusterDasConfigInfo { admissionControlPolicy = policy })))).admissionControlPolicy;
@@ -37,6 +37,24 @@ namespace VimApi_90 {
             ClusterFixedSizeSlotPolicy slots = Assert.IsType<ClusterFixedSizeSlotPolicy>(level.slotPolicy);
             Assert.Equal(500, slots.cpu);
             Assert.Equal(1024, slots.memory);
+            
+            ClusterConfigSpecEx cluster = Assert.IsType<ClusterConfigSpecEx>(RoundTrip<ComputeResourceConfigSpec>(
+                new ClusterConfigSpecEx { dasConfig = new ClusterDasConfigInfo { admissionControlPolicy = new ClusterFailoverLevelAdmissionControlPolicy { failoverLevel = 1 } } }));
+            Assert.Equal(1, Assert.IsType<ClusterFailoverLevelAdmissionControlPolicy>(cluster.dasConfig.admissionControlPolicy).failoverLevel);
+            Assert.Equal("vm-*", Assert.IsType<DVSFilterSpecVmConnecteeSpec>(RoundTrip<DVSFilterSpecConnecteeSpec>(new DVSFilterSpecVmConnecteeSpec { vmNameSpec = "vm-*" })).vmNameSpec);
+            Assert.IsType<DVSFilterSpecPnicConnecteeSpec>(RoundTrip<DVSFilterSpecConnecteeSpec>(new DVSFilterSpecPnicConnecteeSpec()));
+            Assert.IsType<DVSFilterSpecVmknicConnecteeSpec>(RoundTrip<DVSFilterSpecConnecteeSpec>(new DVSFilterSpecVmknicConnecteeSpec()));
+            Assert.IsType<DVSFilterSpecTrunkVlanSpec>(RoundTrip<DVSFilterSpecVlanSpec>(new DVSFilterSpecTrunkVlanSpec()));
+            Assert.Equal(12, Assert.IsType<DVSFilterSpecVlanIdSpec>(RoundTrip<DVSFilterSpecVlanSpec>(new DVSFilterSpecVlanIdSpec { vlanId = 12, vlanIdSpecified = true })).vlanId);
+            Assert.IsType<DVSFilterSpecPvlanSpec>(RoundTrip<DVSFilterSpecVlanSpec>(new DVSFilterSpecPvlanSpec()));
+            Assert.Equal("dpu-0", Assert.IsType<DpuStatusInfo>(RoundTrip<HostHardwareElementInfo>(new DpuStatusInfo { dpuId = "dpu-0" })).dpuId);
+            Assert.IsType<HostStorageElementInfo>(RoundTrip<HostHardwareElementInfo>(new HostStorageElementInfo()));
+        }
+        
+        /// <summary>Writes the value where its base type stands, as a parameter of that type goes out, and reads it back.</summary>
+        private static T RoundTrip<T>(T value) {
+            XmlSerializer serializer = new XmlSerializer(typeof(T), new XmlRootAttribute("spec") { Namespace = "urn:vim25" });
+            return (T)serializer.Deserialize(new StringReader(Write(serializer, value)));
         }
         
         private static string Write(XmlSerializer serializer, object value) {
