@@ -24,9 +24,7 @@ namespace VimApi_90 {
         
         [Fact]
         public void DerivedTypesAreWrittenAndReadWhereTheirBaseTypeStands() {
-            XmlSerializer serializer = new XmlSerializer(typeof(ClusterDasConfigInfo));
-            Func<ClusterDasAdmissionControlPolicy, ClusterDasAdmissionControlPolicy> roundTrip = policy => ((ClusterDasConfigInfo)serializer.Deserialize(
-                new StringReader(Write(serializer, new ClusterDasConfigInfo { admissionControlPolicy = policy })))).admissionControlPolicy;
+            Func<ClusterDasAdmissionControlPolicy, ClusterDasAdmissionControlPolicy> roundTrip = policy => RoundTrip(new ClusterDasConfigInfo { admissionControlPolicy = policy }).admissionControlPolicy;
             Assert.IsType<ClusterFailoverHostAdmissionControlPolicy>(roundTrip(new ClusterFailoverHostAdmissionControlPolicy()));
             ClusterFailoverResourcesAdmissionControlPolicy resources = Assert.IsType<ClusterFailoverResourcesAdmissionControlPolicy>(
                 roundTrip(new ClusterFailoverResourcesAdmissionControlPolicy { cpuFailoverResourcesPercent = 25 }));
@@ -53,8 +51,7 @@ namespace VimApi_90 {
         
         /// <summary>Writes the value where its base type stands, as a parameter of that type goes out, and reads it back.</summary>
         private static T RoundTrip<T>(T value) {
-            XmlSerializer serializer = new XmlSerializer(typeof(T), new XmlRootAttribute("spec") { Namespace = "urn:vim25" });
-            return (T)serializer.Deserialize(new StringReader(Write(serializer, value)));
+            return Xml.Read<T>(Xml.Write("spec", value));
         }
         
         private static string Write(XmlSerializer serializer, object value) {
