@@ -913,7 +913,7 @@ namespace VimApi_90
         }
         
         /// <summary>
-        /// The class ends with this blocking form only. Whatever else VimPortType requires must be
+        /// This file ends with this blocking form only. Whatever else VimPortType requires must be
         /// supplied by the other parts of this partial class, because this class implements that
         /// interface directly.
         /// </summary>

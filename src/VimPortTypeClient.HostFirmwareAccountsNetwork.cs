@@ -544,7 +544,7 @@ namespace VimApi_90 {
             return base.Channel.startDpuFailoverAsync(request);
         }
         /// <summary>
-        /// Only the blocking form of this operation appears in this class.
+        /// Only the blocking form of this operation appears in this file.
         /// </summary>
         public CreateNvdimmNamespace_TaskResponse1 CreateNvdimmNamespace_Task(CreateNvdimmNamespace_TaskRequest request) {
             return base.Channel.CreateNvdimmNamespace_Task(request);

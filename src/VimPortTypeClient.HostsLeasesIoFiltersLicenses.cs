@@ -739,7 +739,7 @@ namespace VimApi_90 {
         }
         
         /// <summary>
-        /// This is the last operation in the class. Any new contract operation needs both a
+        /// This is the last operation in this file. Any new contract operation needs both a
         /// blocking and an awaitable member, like the pairs above.
         /// </summary>
         public VimApi_90.RemoveLicenseResponse1 RemoveLicense(VimApi_90.RemoveLicenseRequest request) {
